@@ -11,14 +11,14 @@ public partial class Binder : global::UnityEngine.MonoBehaviour {
             _UcitajNativeAdFirst(logoPath);
         }
     }
-    public static void SetNativeAdsLogoDataPathFirst(string appSignature)  {
+    public static void SetNativeAdsLogoDataPathFirst(string logoDataPath)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _SetNativeAdsLogoDataPathFirst(appSignature);
+            _SetNativeAdsLogoDataPathFirst(logoDataPath);
         }
     }
-    public static void SetNativeAdsImagesDataPathFirst(string appSignature)  {
+    public static void SetNativeAdsImagesDataPathFirst(string imagesDataPath)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _SetNativeAdsImagesDataPathFirst(appSignature);
+            _SetNativeAdsImagesDataPathFirst(imagesDataPath);
         }
     }
     /// <summary>
@@ -44,14 +44,14 @@ public partial class Binder : global::UnityEngine.MonoBehaviour {
             _UcitajNativeAdBanner(logoPath);
         }
     }
-    public static void SetNativeAdsLogoDataPathBanner(string appSignature)  {
+    public static void SetNativeAdsLogoDataPathBanner(string logoDataPath)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _SetNativeAdsLogoDataPathBanner(appSignature);
+            _SetNativeAdsLogoDataPathBanner(logoDataPath);
         }
     }
-    public static void SetNativeAdsImagesDataPathBanner(string appSignature)  {
+    public static void SetNativeAdsImagesDataPathBanner(string imagesDataPath)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _SetNativeAdsImagesDataPathBanner(appSignature);
+            _SetNativeAdsImagesDataPathBanner(imagesDataPath);
         }
     }
     public static void PositionsForNativeAdInterstitialBanner(int pozX, int pozY, int width, int height, int scwidth, int scheight)  {
@@ -69,14 +69,14 @@ public partial class Binder : global::UnityEngine.MonoBehaviour {
             _UcitajNativeAdLast(logoPath);
         }
     }
-    public static void SetNativeAdsLogoDataPathLast(string appSignature)  {
+    public static void SetNativeAdsLogoDataPathLast(string logoDataPath)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _SetNativeAdsLogoDataPathLast(appSignature);
+            _SetNativeAdsLogoDataPathLast(logoDataPath);
         }
     }
-    public static void SetNativeAdsImagesDataPathLast(string appSignature)  {
+    public static void SetNativeAdsImagesDataPathLast(string imagesDataPath)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _SetNativeAdsImagesDataPathLast(appSignature);
+            _SetNativeAdsImagesDataPathLast(imagesDataPath);
         }
     }
     public static void PositionsForNativeAdInterstitialLast(int pozX, int pozY, int width, int height, int scwidth, int scheight)  {
@@ -123,9 +123,9 @@ public partial class Binder : global::UnityEngine.MonoBehaviour {
             _GoToWifiSettings(appSignature);
         }
     }
-    public static void LogOnFlurry(string appSignature)  {
+    public static void LogOnFlurry(string eventText)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _LogOnFlurry(appSignature);
+            _LogOnFlurry(eventText);
         }
     }
     /// <summary>
@@ -136,9 +136,9 @@ public partial class Binder : global::UnityEngine.MonoBehaviour {
             _LogOnFirebase(eventText);
         }
     }
-    public static void Toast(string appSignature)  {
+    public static void Toast(string message)  {
         if (UnityEngine.Application.platform == UnityEngine.RuntimePlatform.IPhonePlayer) {
-            _Toast(appSignature);
+            _Toast(message);
         }
     }
     /// <summary>
